@@ -35,6 +35,7 @@ namespace CylaLia
             InitializeComponent();
 
                 app = this;
+                MessagingCenter.Subscribe<MessagingCenterAlert>(this, "message", async alert => await DisplayAlert(alert.Title, alert.Message, alert.Cancel));
                 AuthenticationService = DependencyService.Get<IAuthenticationService>();
                 DataService = DependencyService.Get<IDataService>();
                 TextResources.Culture = DependencyService.Get<ILocalize>().GetCurrentCultureInfo();

@@ -8,7 +8,9 @@ using Newtonsoft.Json;
 using System.Net.Http.Headers;
 using Xamarin.Forms;
 using CylaLia.Utils;
+using CylaLia.Services;
 
+[assembly: Dependency(typeof(AuthenticationService))]
 namespace CylaLia.Services
 {
     public class AuthenticationService : IAuthenticationService

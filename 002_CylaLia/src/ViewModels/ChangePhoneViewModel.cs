@@ -32,9 +32,11 @@ namespace CylaLia.ViewModels
             CanContinue = true;
         }
 
-        public async Task SendCode()
+        string phone;
+        public async Task SendCode(string phone)
         {
-
+            this.phone = phone;
+            await App.CurrentApp.AuthenticationService.SendPinCode(phone);
         }
 
         bool canContinue;
@@ -69,6 +71,9 @@ namespace CylaLia.ViewModels
 
         async Task BindPhone()
         {
+            // The number the last code was sent to is the new one.
+            App.CurrentAccount.Phone = phone ?? App.CurrentAccount.Phone;
+            await App.CurrentApp.AuthenticationService.UpdateAccount(App.CurrentAccount, true);
             await Navigation.PopToRootAsync();
         }
         private void GoToNext()

@@ -41,7 +41,7 @@ namespace CylaLia.ViewModels
                 List<ChargingRecord> records = new List<ChargingRecord>();
                 foreach (var r in result)
                 {
-                    records.Add(new ChargingRecord() { DeviceId = r.deviceNumber, StartTime = r.startTime, Amount = r.price });
+                    records.Add(new ChargingRecord() { DeviceId = r.deviceNumber, StartTime = r.startTime, ChargingTime = (int)(r.endTime - r.startTime).TotalMinutes, Amount = r.price });
                 }
                 records.Last().IsLast = true;
                 Records.ReplaceRange(records);

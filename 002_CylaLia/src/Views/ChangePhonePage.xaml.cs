@@ -17,7 +17,7 @@ namespace CylaLia.Views
 			InitializeComponent();
         }
 
-        private async Task OnTextChangedAsync(object sender, TextChangedEventArgs e)
+        private async void OnTextChangedAsync(object sender, TextChangedEventArgs e)
         {
             // Only exactly four characters trigger validation; other lengths are ignored.
             if (!string.IsNullOrEmpty(e.NewTextValue) && e.NewTextValue.Length == 4)
@@ -26,19 +26,19 @@ namespace CylaLia.Views
             }
         }
 
-        private async Task OnPhoneTextChangedAsync(object sender, TextChangedEventArgs e)
+        private async void OnPhoneTextChangedAsync(object sender, TextChangedEventArgs e)
         {
             ViewModel.IsGetCodeButtonEnabled = RegexUtil.IsMobilePhone(e.NewTextValue);
         }
 
-        private async Task OnGetCodeClickedAsync(object sender, EventArgs e)
+        private async void OnGetCodeClickedAsync(object sender, EventArgs e)
         {
             ViewModel.IsGetCodeButtonEnabled = false;
             countingDown = 60;
             countingDownTokenSource = new CancellationTokenSource();
             // Not awaited: the countdown starts before the code request and runs alongside it.
             ShowGetCodeCountDown(countingDownTokenSource.Token);
-            await ViewModel.SendCode();
+            await ViewModel.SendCode(txtPhone.Text);
         }
 
         protected override bool OnBackButtonPressed()

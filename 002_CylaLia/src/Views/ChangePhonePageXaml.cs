@@ -1,6 +1,4 @@
-using CylaLia.Controls;
 using CylaLia.Models;
-using CylaLia.Resx;
 using CylaLia.ViewModels;
 using Xamarin.Forms;
 

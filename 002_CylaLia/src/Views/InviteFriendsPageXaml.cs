@@ -1,9 +1,7 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using CylaLia.Responses;
 using CylaLia.Services;
 using Plugin.Connectivity;
-using CylaLia.Exceptions;
 using CylaLia.ViewModels;
 
 namespace CylaLia.Views

@@ -12,9 +12,9 @@ namespace CylaLia.Views
 
 		public RootPage()
 		{
-			// Menu swipe stays off until login succeeds; LogInSuccess turns it on and LogOut turns
-			// it off again.
-			this.IsGestureEnabled = false;
+			// Menu swipe is on only while signed in, including with an account restored at start;
+			// LogInSuccess turns it on and LogOut turns it off again.
+			this.IsGestureEnabled = App.CurrentApp.AuthenticationService.IsAuthenticated;
 			Master = new MenuPage
 			{
 				BindingContext = new MenuPageViewModel(this)

@@ -1,0 +1,11 @@
+using System;
+
+namespace CylaLia.Models
+{
+    public class Coupon
+    {
+        public DateTime ValidTo { get; set; }
+
+        public double Amount { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace CylaLia.Models
+{
+    public class Question
+    {
+        public string Title { get; set; }
+    }
+}

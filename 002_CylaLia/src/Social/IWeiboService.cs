@@ -1,0 +1,7 @@
+namespace CylaLia.Social
+{
+    public interface IWeiboService
+    {
+        void ShareToWeiBo(string text);
+    }
+}

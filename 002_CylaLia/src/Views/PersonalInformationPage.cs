@@ -1,0 +1,13 @@
+using Xamarin.Forms.Xaml;
+
+namespace CylaLia.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class PersonalInformationPage : PersonalInformationPageXaml
+    {
+        public PersonalInformationPage()
+        {
+            InitializeComponent();
+        }
+    }
+}
