@@ -2,18 +2,12 @@ using System;
 
 using Java.Interop;
 
-using Com.Tencent.MM.Sdk.Constants;
-
 using Com.Tencent.MM.Sdk.Contact;
 using Java.Lang;
 using Android.Runtime;
-using Com.Tencent.MM.Sdk.Openapi;
-using Com.Tencent.MM.Sdk.Modelbiz;
-using Com.Tencent.MM.Sdk.Modelmsg;
 
 
 namespace Com.Tencent.MM.Sdk.Contact {
-	[global::Android.Runtime.Register ("com/tencent/mm/sdk/contact/RContact", DoNotGenerateAcw=true)]
 	public partial class RContact : global::Com.Tencent.MM.Sdk.Storage.MAutoDBItem {
 	
 		/// <summary>
