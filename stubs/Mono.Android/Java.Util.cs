@@ -8,5 +8,20 @@ namespace Java.Util
 	public sealed class Locale : Java.Lang.Object
 	{
 		internal Locale (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public Locale (string language, string country)
+		{
+			Language = language;
+			Country = country;
+		}
+
+		/// <summary>The device's language setting.</summary>
+		public static Locale Default { get; set; } = new Locale ("zh", "CN");
+
+		public string Language { get; }
+
+		public string Country { get; }
+
+		public override string ToString () => string.IsNullOrEmpty (Country) ? Language : Language + "_" + Country;
 	}
 }

@@ -13,7 +13,7 @@ namespace CylaLia.Views
 
 			ListViewMenu.ItemSelected += async (sender, e) =>
             {
-                if (ListViewMenu.SelectedItem == null)
+                if (e.SelectedItem == null)
                     return;
 
                 await ViewModel.NavigateAsync(((ViewModels.MasterPageItem)e.SelectedItem).TargetPage);
