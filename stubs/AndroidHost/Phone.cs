@@ -38,6 +38,9 @@ namespace AndroidHost
         /// </summary>
         public string Launch()
         {
+            // As Android does, .NET's culture follows the phone's language setting.
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture =
+                new CultureInfo(Java.Util.Locale.Default.ToString().Replace('_', '-'));
             MainThread.Start();
             foreach (var name in Installed)
                 Assembly.Load(name);
@@ -126,7 +129,7 @@ namespace AndroidHost
 
         void Note(string note)
         {
-            if (note != null)
+            if (!string.IsNullOrEmpty(note))
                 output.WriteLine($"! {note}");
         }
 

@@ -64,11 +64,12 @@ namespace Solmevex.Maps.BaiduMap.Forms.Droid
 				service.LocationUpdated?.Invoke (service, new LocationUpdatedEventArgs (coordinate));
 		}
 
+		// On the running app's main page, not on a page it has replaced.
 		static bool IsShown (Element element)
 		{
-			for (; element != null; element = element.Parent)
-				if (element is Application)
-					return true;
+			for (; element?.Parent != null; element = element.Parent)
+				if (element.Parent is Application)
+					return element.Parent == Application.Current && element == Application.Current.MainPage;
 			return false;
 		}
 	}

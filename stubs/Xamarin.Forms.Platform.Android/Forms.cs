@@ -90,7 +90,7 @@ namespace Xamarin.Forms.Platform.Android
 			return await client.GetStreamAsync (uri, cancellationToken);
 		}
 
-		public IIsolatedStorageFile GetUserStoreForApplication () => throw new NotSupportedException ();
+		public IIsolatedStorageFile GetUserStoreForApplication () => new IsolatedStorageFile ();
 
 		public void OpenUriAction (Uri uri) => Platform.Output.WriteLine ($"open: {uri}");
 
@@ -106,6 +106,27 @@ namespace Xamarin.Forms.Platform.Android
 		public void QuitApplication () { }
 
 		public SizeRequest GetNativeSize (VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest (Size.Zero);
+	}
+
+	/// <summary>The app's private files (Forms keeps its image cache there), in the machine's temporary folder.</summary>
+	sealed class IsolatedStorageFile : IIsolatedStorageFile
+	{
+		static readonly string root = Path.Combine (Path.GetTempPath (), "CylaLia.Droid");
+
+		static string Full (string path) => Path.Combine (root, path);
+
+		public Task CreateDirectoryAsync (string path) => Task.FromResult (Directory.CreateDirectory (Full (path)));
+
+		public Task<bool> GetDirectoryExistsAsync (string path) => Task.FromResult (Directory.Exists (Full (path)));
+
+		public Task<bool> GetFileExistsAsync (string path) => Task.FromResult (File.Exists (Full (path)));
+
+		public Task<DateTimeOffset> GetLastWriteTimeAsync (string path) => Task.FromResult (new DateTimeOffset (File.GetLastWriteTimeUtc (Full (path))));
+
+		public Task<Stream> OpenFileAsync (string path, FileMode mode, FileAccess access) => OpenFileAsync (path, mode, access, FileShare.Read);
+
+		public Task<Stream> OpenFileAsync (string path, FileMode mode, FileAccess access, FileShare share) =>
+			Task.FromResult<Stream> (new FileStream (Full (path), mode, access, share));
 	}
 
 	/// <summary>Animation frames, 60 a second on the main thread while an animation runs.</summary>

@@ -32,6 +32,8 @@ namespace Xamarin.Forms.Platform.Android
 							Interlocked.Increment (ref requests);
 						else if (e.Key == "System.Net.Http.Response")
 							Interlocked.Decrement (ref requests);
+						// The answer's continuation is still to come.
+						lastWork = Stopwatch.GetTimestamp ();
 					}));
 			}));
 			thread = new Thread (Loop) { IsBackground = true, Name = "main" };
@@ -73,14 +75,14 @@ namespace Xamarin.Forms.Platform.Android
 				ExceptionDispatchInfo.Capture (error).Throw ();
 		}
 
-		/// <summary>Waits until no work is queued or running, no HTTP request is out and the thread has
-		/// been quiet for a while (a running timer leaves gaps between its ticks).</summary>
+		/// <summary>Waits until no work is queued or running here or in the thread pool, no HTTP request
+		/// is out and the thread has been quiet for a while (a running timer leaves gaps between its ticks).</summary>
 		public static void WaitIdle (int quietMilliseconds = 300, int maxMilliseconds = 15000)
 		{
 			var watch = Stopwatch.StartNew ();
 			while (watch.ElapsedMilliseconds < maxMilliseconds) {
 				var quiet = Stopwatch.GetElapsedTime (lastWork).TotalMilliseconds;
-				if (queue.Count == 0 && busy == 0 && requests <= 0 && quiet >= quietMilliseconds)
+				if (queue.Count == 0 && busy == 0 && requests <= 0 && ThreadPool.PendingWorkItemCount == 0 && quiet >= quietMilliseconds)
 					return;
 				Thread.Sleep (20);
 			}

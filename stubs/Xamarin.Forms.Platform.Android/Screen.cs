@@ -100,22 +100,29 @@ namespace Xamarin.Forms.Platform.Android
 			_ => source.GetType ().Name,
 		};
 
-		/// <summary>Taps the first visible button, label, image or list row whose text contains text.</summary>
+		/// <summary>Taps the first visible button, label, image or list row whose text is text, else the
+		/// first whose text contains it.</summary>
 		public static string Tap (string text)
 		{
-			foreach (var item in Items (TopPage)) {
+			var items = Items (TopPage);
+			return Tap (text, items, (shown, wanted) => shown == wanted) ?? Tap (text, items, (shown, wanted) => shown.Contains (wanted)) ?? $"no {text} on screen";
+		}
+
+		static string Tap (string text, List<Item> items, Func<string, string, bool> matches)
+		{
+			foreach (var item in items) {
 				if (item.Rows != null) {
-					var row = item.Rows.FindIndex (r => r.Text.Contains (text));
+					var row = item.Rows.FindIndex (r => matches (r.Text, text));
 					if (row >= 0) {
 						((ListView) item.Element).NotifyRowTapped (row, item.Rows [row].Cell);
-						return null;
+						return "";
 					}
-				} else if (item.Kind is "button" or "label" or "image" && item.Text.Contains (text)) {
+				} else if (item.Kind is "button" or "label" or "image" && matches (item.Text.Replace (" tappable", ""), text)) {
 					if (item.Element is Button button) {
 						if (!button.IsEnabled)
 							return $"{text} is disabled";
 						((IButtonController) button).SendClicked ();
-						return null;
+						return "";
 					}
 					var (tap, view) = FindTap ((View) item.Element);
 					if (tap == null)
@@ -123,10 +130,10 @@ namespace Xamarin.Forms.Platform.Android
 					if (!view.IsEnabled)
 						return $"{text} is disabled";
 					tap.SendTapped (view);
-					return null;
+					return "";
 				}
 			}
-			return $"no {text} on screen";
+			return null;
 		}
 
 		/// <summary>The tap gesture that gets a touch on view: its own, an ancestor's, or that of a view

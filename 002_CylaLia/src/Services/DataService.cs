@@ -17,7 +17,7 @@ namespace CylaLia.Services
     {
         static string AccountFile
         {
-            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "account.json"); }
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "account.json"); }
         }
 
         public Task<Account> GetAccount()
@@ -28,7 +28,6 @@ namespace CylaLia.Services
 
         public Task SaveAccountAsync(Account account)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(AccountFile));
             File.WriteAllText(AccountFile, JsonConvert.SerializeObject(account));
             return Task.CompletedTask;
         }

@@ -33,10 +33,18 @@ namespace CylaLia.ViewModels
         }
 
         string phone;
-        public async Task SendCode(string phone)
+        public string Phone
         {
-            this.phone = phone;
-            await App.CurrentApp.AuthenticationService.SendPinCode(phone);
+            get { return phone; }
+            set
+            {
+                SetProperty(ref phone, value);
+            }
+        }
+
+        public async Task SendCode()
+        {
+            await App.CurrentApp.AuthenticationService.SendPinCode(Phone);
         }
 
         bool canContinue;
@@ -46,6 +54,8 @@ namespace CylaLia.ViewModels
             set
             {
                 SetProperty(ref canContinue, value);
+                // A button with a command is enabled by the command, so it follows CanContinue too.
+                ((Command)NextCommand).ChangeCanExecute();
             }
         }
         string verifyPhoneImage;
@@ -60,7 +70,7 @@ namespace CylaLia.ViewModels
         ICommand nextCommand;
         public ICommand NextCommand
         {
-            get { return nextCommand ?? (nextCommand = new Command(GoToNext)); }
+            get { return nextCommand ?? (nextCommand = new Command(GoToNext, () => CanContinue)); }
         }
 
         ICommand bindPhoneCommand;
@@ -71,8 +81,8 @@ namespace CylaLia.ViewModels
 
         async Task BindPhone()
         {
-            // The number the last code was sent to is the new one.
-            App.CurrentAccount.Phone = phone ?? App.CurrentAccount.Phone;
+            // The second step's number is the new one.
+            App.CurrentAccount.Phone = Phone;
             await App.CurrentApp.AuthenticationService.UpdateAccount(App.CurrentAccount, true);
             await Navigation.PopToRootAsync();
         }

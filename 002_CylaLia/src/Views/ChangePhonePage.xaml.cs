@@ -38,7 +38,7 @@ namespace CylaLia.Views
             countingDownTokenSource = new CancellationTokenSource();
             // Not awaited: the countdown starts before the code request and runs alongside it.
             ShowGetCodeCountDown(countingDownTokenSource.Token);
-            await ViewModel.SendCode(txtPhone.Text);
+            await ViewModel.SendCode();
         }
 
         protected override bool OnBackButtonPressed()

@@ -1,0 +1,106 @@
+using System.Linq;
+using System.Text.RegularExpressions;
+using CylaLia.ViewModels;
+using Xunit;
+
+namespace CylaLia.Tests
+{
+    public class ChargingTests : PhoneTest
+    {
+        public ChargingTests(PhoneFixture device)
+            : base(device)
+        {
+        }
+
+        [Fact]
+        public void TheMapShowsTheMerchantsWithinOneKilometreOnceSignedInAndRoutesToThem()
+        {
+            Start();
+            Do("tap location.png");
+            Assert.DoesNotContain("充电站", Do("locate 31.2304 121.4737"));
+            SignIn();
+            Do("pan 31.2305 121.4737");
+            var home = Do("pan 31.2304 121.4737");
+            Assert.Contains("人民广场充电站, 南京东路快充点", home);
+            Assert.DoesNotContain("新天地充电站", home);
+
+            Assert.Contains("alert: 路线规划 | 距离：101米， 步行2分钟可以到达 | 好的", Do("tap pin 人民广场"));
+            Assert.DoesNotContain("新天地充电站", Do("pan 31.2250 121.4700"));
+            Do("longpress");
+            Assert.Contains("新天地充电站", Do("pan 31.2250 121.4701"));
+        }
+
+        [Fact]
+        public void ScanningAChargerStartsTheChargeTimer()
+        {
+            Start();
+            SignIn();
+            Assert.Contains("(ZXingScannerPage)", Do("tap scan.png"));
+            Assert.Contains("(ChargingPage)", Do("scan 1234567801"));
+            Assert.Matches("label: 00:00:0[1-9]", Do("wait 2"));
+        }
+
+        [Fact]
+        public void ScannedCodesOfTheWrongLengthOrUnknownChargersAreRefused()
+        {
+            Start();
+            SignIn();
+            Do("tap scan.png");
+            Assert.Contains("alert: 错误 | 输入有误，请确认 | 好的", Do("scan 12345"));
+            Do("tap scan.png");
+            Assert.Contains("alert: 充电失败 | Not Found | 好的", Do("scan 9999999901"));
+            Do("tap scan.png");
+            var unknownDevice = Do("scan 1234567811");
+            Assert.Contains("alert: 充电失败 | Not Found | 好的", unknownDevice);
+            Assert.Contains("(HomePage)", unknownDevice);
+        }
+
+        [Fact]
+        public void TheChargerNumberCanBeTypedInstead()
+        {
+            Start();
+            SignIn();
+            Do("tap scan.png");
+            Assert.Contains("(ManualInputPage)", Do("tap number.png"));
+            Do("type Pin 12345678");
+            Assert.Contains("! 确定 is disabled", Do("tap 确定"));
+            Do("type Pin 1234567801");
+            Assert.Contains("(ChargingPage)", Do("tap 确定"));
+        }
+
+        [Fact]
+        public void FinishingAndPayingTakesThePriceFromTheWalletAndRecordsTheCharge()
+        {
+            Start();
+            SignIn("13900000001");
+            Do("menu");
+            Assert.Contains("label: 您还没有充电记录", Do("tap 充电记录"));
+            Do("back");
+
+            Charge();
+            Do("tap 确认支付");
+            var bill = Charge();
+            Assert.Contains("(ChargingFinishPage)", bill);
+            Assert.Contains("label: 0.05", bill);
+            Assert.Matches(@"label: 0(\.0+)? 分钟", bill);
+            Assert.Contains("(HomePage)", Do("tap 确认支付"));
+            Assert.Equal(-0.1, App.CurrentAccount.Balance, 6);
+
+            Do("menu");
+            Assert.Contains("label: -0.1", Do("tap 我的钱包"));
+            Do("back");
+            Do("menu");
+            var records = Do("tap 充电记录");
+            Assert.Equal(2, Regex.Matches(records, "充电设备编号： 1 充电时间:  0 分钟 消费金额 0.05 元").Count);
+            Assert.Equal(new[] { false, true }, TopViewModel<ChargingRecordViewModel>().Records.Select(r => r.IsLast));
+        }
+
+        // Charges at device 1 of merchant 12345678; returns the bill.
+        string Charge()
+        {
+            Do("tap scan.png");
+            Do("scan 1234567801");
+            return Do("tap 结束充电");
+        }
+    }
+}
