@@ -13,7 +13,7 @@ namespace CylaLia.Views
 
 			ListViewMenu.ItemSelected += async (sender, e) =>
             {
-                if (e.SelectedItem == null)
+                if (ListViewMenu.SelectedItem == null)
                     return;
 
                 await ViewModel.NavigateAsync(((ViewModels.MasterPageItem)e.SelectedItem).TargetPage);
