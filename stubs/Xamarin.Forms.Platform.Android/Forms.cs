@@ -17,8 +17,6 @@ namespace Xamarin.Forms
 {
 	public static class Forms
 	{
-		public static bool IsInitialized { get; private set; }
-
 		public static void Init (Context activity, Bundle bundle)
 		{
 			var metrics = ((Android.App.Activity) activity).Resources.DisplayMetrics;
@@ -28,7 +26,6 @@ namespace Xamarin.Forms
 			DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider> ();
 			Registrar.RegisterAll (new [] { typeof (ExportRendererAttribute) });
 			Platform.Android.Platform.Init ();
-			IsInitialized = true;
 		}
 	}
 }

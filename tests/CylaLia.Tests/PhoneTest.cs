@@ -104,6 +104,14 @@ namespace CylaLia.Tests
         protected string SignIn(string mobile = Mobile)
         {
             Do("tap scan.png");
+            return CompleteSignIn(mobile);
+        }
+
+        /// <summary>
+        /// Signs in on the login page with the SMS pin.
+        /// </summary>
+        protected string CompleteSignIn(string mobile = Mobile)
+        {
             Do("type 手机号 " + mobile);
             Do("tap 获取验证码");
             Do("type 验证码 " + device.LastPin(mobile));

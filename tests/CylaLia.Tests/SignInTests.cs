@@ -61,10 +61,7 @@ namespace CylaLia.Tests
             Assert.Contains("image: https://wechat.example/headimg/wx_user.png", wechat);
             Assert.DoesNotContain("button: 微信登录", wechat);
 
-            Do("type 手机号 " + Mobile);
-            Do("tap 获取验证码");
-            Do("type 验证码 " + device.LastPin(Mobile));
-            Do("tap 登录");
+            CompleteSignIn();
             var menu = Do("menu");
             Assert.Contains("label: 微信用户", menu);
             Assert.Contains("image: https://wechat.example/headimg/wx_user.png", menu);

@@ -20,67 +20,59 @@ namespace CylaLia.Converters
     }
 
     /// <summary>
-    /// An enabled button's colour, or grey when disabled.
+    /// One value for true and another for false.
     /// </summary>
-    public class BoolToButtonBgColorConverter : IValueConverter
+    public abstract class BoolToValueConverter : IValueConverter
     {
+        readonly object trueValue, falseValue;
+
+        protected BoolToValueConverter(object trueValue, object falseValue)
+        {
+            this.trueValue = trueValue;
+            this.falseValue = falseValue;
+        }
+
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return value is bool b && b ? Palette.ButtonBg001 : Palette.ButtonBgDisabled;
+            return value is bool b && b ? trueValue : falseValue;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             throw new NotSupportedException();
         }
+    }
+
+    /// <summary>
+    /// An enabled button's colour, or grey when disabled.
+    /// </summary>
+    public class BoolToButtonBgColorConverter : BoolToValueConverter
+    {
+        public BoolToButtonBgColorConverter() : base(Palette.ButtonBg001, Palette.ButtonBgDisabled) { }
     }
 
     /// <summary>
     /// The tick image of a selected item.
     /// </summary>
-    public class BoolToCheckStateImageConverter : IValueConverter
+    public class BoolToCheckStateImageConverter : BoolToValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
-        {
-            return value is bool b && b ? "checked.png" : "unchecked.png";
-        }
-
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
-        {
-            throw new NotSupportedException();
-        }
+        public BoolToCheckStateImageConverter() : base("checked.png", "unchecked.png") { }
     }
 
     /// <summary>
     /// Text on a selected tile is white, else dark.
     /// </summary>
-    public class BoolToTextColorConverter : IValueConverter
+    public class BoolToTextColorConverter : BoolToValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
-        {
-            return value is bool b && b ? Palette.Text001 : Palette.Text002;
-        }
-
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
-        {
-            throw new NotSupportedException();
-        }
+        public BoolToTextColorConverter() : base(Palette.Text001, Palette.Text002) { }
     }
 
     /// <summary>
     /// A selected tile is coloured, else light.
     /// </summary>
-    public class BoolToBgColorConverter : IValueConverter
+    public class BoolToBgColorConverter : BoolToValueConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
-        {
-            return value is bool b && b ? Palette.MyWalletButtonBackground : Palette.PageBg001;
-        }
-
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
-        {
-            throw new NotSupportedException();
-        }
+        public BoolToBgColorConverter() : base(Palette.MyWalletButtonBackground, Palette.PageBg001) { }
     }
 
     /// <summary>
