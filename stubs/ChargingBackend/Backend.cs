@@ -1,6 +1,6 @@
 // Stand-in for the charging backend at App.BackendUrl: an HTTP server on loopback that sends SMS pins
-// (to its log), issues OAuth tokens, lists nearby merchants, switches their chargers on and off and keeps
-// each user's charging records. Run it with `dotnet run -- http://127.0.0.1:5080` or call Backend.Start().
+// (to its log), issues OAuth tokens, lists nearby merchants, switches their chargers on and off, keeps
+// each user's charging records and redeems coupon codes. Run it with `dotnet run -- http://127.0.0.1:5080` or call Backend.Start().
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -31,6 +31,17 @@ namespace ChargingBackend
             [JsonIgnore] public string User;
         }
 
+        class CouponCode { public string Code; public double Amount; public int Days; }
+
+        class Coupon
+        {
+            public DateTime ValidTo; public double Amount;
+            [JsonIgnore] public string User, Code;
+        }
+
+        /// <summary>A refusal whose message is the response's reason phrase.</summary>
+        class Refusal { public string Error; }
+
         readonly HttpListener listener = new HttpListener();
         readonly TextWriter log;
         readonly Random random = new Random();
@@ -41,6 +52,8 @@ namespace ChargingBackend
         readonly Dictionary<string, (string User, DateTime Expires)> accessTokens = new Dictionary<string, (string, DateTime)>();
         readonly Dictionary<string, string> refreshTokens = new Dictionary<string, string>();     // token -> mobile
         readonly List<Record> records = new List<Record>();
+        readonly List<CouponCode> couponCodes;
+        readonly List<Coupon> coupons = new List<Coupon>();
 
         /// <summary>The base URL it serves, e.g. "http://127.0.0.1:41234" (no trailing slash).</summary>
         public string BaseUrl { get; }
@@ -59,8 +72,9 @@ namespace ChargingBackend
         {
             BaseUrl = baseUrl.TrimEnd('/');
             this.log = log ?? Console.Out;
-            var file = Path.Combine(Path.GetDirectoryName(typeof(Backend).Assembly.Location), "merchants.json");
-            merchants = JsonConvert.DeserializeObject<List<Merchant>>(File.ReadAllText(file));
+            var folder = Path.GetDirectoryName(typeof(Backend).Assembly.Location);
+            merchants = JsonConvert.DeserializeObject<List<Merchant>>(File.ReadAllText(Path.Combine(folder, "merchants.json")));
+            couponCodes = JsonConvert.DeserializeObject<List<CouponCode>>(File.ReadAllText(Path.Combine(folder, "coupons.json")));
             routes = new Dictionary<string, Func<string, JObject, (int, object)>>(StringComparer.OrdinalIgnoreCase)
             {
                 ["/api/services/app/merchant/GetMerchants"] = GetMerchants,
@@ -68,6 +82,8 @@ namespace ChargingBackend
                 ["/api/services/app/transactionHistory/CreateOneTransactionHistroy"] = CreateRecord,
                 ["/api/services/app/transactionHistory/UpdateOneTransactionHistroy"] = CloseRecord,
                 ["/api/services/app/transactionHistory/GetTransactions"] = GetRecords,
+                ["/api/services/app/coupon/GetCoupons"] = GetCoupons,
+                ["/api/services/app/coupon/RedeemCoupon"] = RedeemCoupon,
             };
             listener.Prefixes.Add(BaseUrl + "/");
             listener.Start();
@@ -113,6 +129,8 @@ namespace ChargingBackend
             var bytes = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(reply.Body, Camel));
             var response = context.Response;
             response.StatusCode = reply.Status;
+            if (reply.Body is Refusal refusal)
+                response.StatusDescription = refusal.Error;
             response.ContentType = "application/json; charset=utf-8";
             response.ContentLength64 = bytes.Length;
             response.OutputStream.Write(bytes, 0, bytes.Length);
@@ -234,6 +252,26 @@ namespace ChargingBackend
             var id = Field(body, "id");
             var items = records.Where(r => r.User == user && (id == null || r.Id == (long)id)).ToList();
             return (200, new { result = new { items } });
+        }
+
+        (int, object) GetCoupons(string user, JObject body)
+        {
+            var items = coupons.Where(c => c.User == user).ToList();
+            return (200, new { result = new { items } });
+        }
+
+        /// <summary>A code from coupons.json becomes the user's coupon, valid from today; once per user.</summary>
+        (int, object) RedeemCoupon(string user, JObject body)
+        {
+            var code = (string)Field(body, "code");
+            var issued = couponCodes.FirstOrDefault(c => c.Code == code);
+            if (issued == null)
+                return (400, new Refusal { Error = "Unknown coupon code" });
+            if (coupons.Any(c => c.User == user && c.Code == code))
+                return (400, new Refusal { Error = "Coupon code already redeemed" });
+            var coupon = new Coupon { User = user, Code = code, Amount = issued.Amount, ValidTo = DateTime.Today.AddDays(issued.Days) };
+            coupons.Add(coupon);
+            return (200, new { result = coupon });
         }
     }
 }

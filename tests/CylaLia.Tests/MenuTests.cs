@@ -30,10 +30,10 @@ namespace CylaLia.Tests
         }
 
         [Fact]
-        public void ACouponCodeCanBeRedeemedOnlyOnceTyped()
+        public void ACouponCodeFromTheBackendIsRedeemedOnceAndListed()
         {
             Start();
-            SignIn();
+            SignIn("13900139000");
             Do("menu");
             var coupons = Do("tap 我的优惠");
             Assert.Contains("label: 您还没有优惠券", coupons);
@@ -42,8 +42,15 @@ namespace CylaLia.Tests
             Assert.Contains("button: 兑换 (disabled)", Do("tap 优惠码兑换"));
             Assert.Contains("button: 兑换\n", Do("type 兑换码 CD2026"));
             var redeemed = Do("tap 兑换");
-            Assert.Contains("alert: 兑换失败 | 优惠码 CD2026 无效 | 好的", redeemed);
+            Assert.Contains($"有效期至 {System.DateTime.Today.AddDays(30):yyyy-MM-dd}", redeemed);
+            Assert.Contains("适用于所有设备 ￥ 5", redeemed);
+            Assert.DoesNotContain("您还没有优惠券", redeemed);
             Assert.Contains("entry: 请输入您的兑换码 = \n", redeemed);
+
+            Do("type 兑换码 CD2026");
+            Assert.Contains("alert: 兑换失败 | Coupon code already redeemed | 好的", Do("tap 兑换"));
+            Do("type 兑换码 NOSUCH");
+            Assert.Contains("alert: 兑换失败 | Unknown coupon code | 好的", Do("tap 兑换"));
         }
 
         [Fact]

@@ -288,6 +288,80 @@ namespace CylaLia.Services
             return null;
         }
 
+        public async Task<IEnumerable<Coupon>> GetCoupons()
+        {
+            try
+            {
+                var authedClient = await GetAuthenticatedClient();
+                var url = $"{App.BackendUrl}/api/services/app/coupon/GetCoupons";
+
+                var response = await authedClient.PostAsync(url, new StringContent("{}", Encoding.UTF8, "application/json"));
+
+                var responseString = await response.Content.ReadAsStringAsync();
+
+                return JsonConvert.DeserializeObject<RootObject<Result<List<Coupon>>>>(responseString).result.items;
+            }
+            catch (AuthException)
+            {
+                Device.BeginInvokeOnMainThread(async () =>
+                {
+                    await Application.Current.MainPage.DisplayAlert("认证错误:", "授权已经失效，请重新登陆", "OK");
+                    await LogoutAsync();
+                });
+            }
+            catch (Exception ex)
+            {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    Application.Current.MainPage.DisplayAlert("Error:", ex.Message, "OK");
+                });
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// The redeemed coupon, or null once the backend's refusal has been shown.
+        /// </summary>
+        public async Task<Coupon> RedeemCoupon(string code)
+        {
+            try
+            {
+                var json = JsonConvert.SerializeObject(new { code = code });
+
+                var authedClient = await GetAuthenticatedClient();
+                var url = $"{App.BackendUrl}/api/services/app/coupon/RedeemCoupon";
+
+                var response = await authedClient.PostAsync(url, new StringContent(json, Encoding.UTF8, "application/json"));
+
+                if (response.IsSuccessStatusCode)
+                {
+                    var responseString = await response.Content.ReadAsStringAsync();
+
+                    return JsonConvert.DeserializeObject<RootObject<Coupon>>(responseString).result;
+                }
+
+                await App.DisplayAlert("兑换失败", response.ReasonPhrase, "好的");
+            }
+            catch (AuthException)
+            {
+                Device.BeginInvokeOnMainThread(async () =>
+                {
+                    await Application.Current.MainPage.DisplayAlert("认证错误:", "授权已经失效，请重新登陆", "OK");
+                    await LogoutAsync();
+                });
+            }
+            catch (Exception ex)
+            {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    Application.Current.MainPage.DisplayAlert("Error:", ex.Message, "OK");
+                });
+            }
+
+            return null;
+        }
+
         public async Task<bool> StartCharge(int merchatId, int deviceNumber, int deviceType)
         {
             try

@@ -18,6 +18,10 @@ namespace CylaLia.Services
 
         Task<IEnumerable<TransactionHistoryDto>> GetChargeHistory();
 
+        Task<IEnumerable<Coupon>> GetCoupons();
+
+        Task<Coupon> RedeemCoupon(string code);
+
         Task<bool> StartCharge(int merchatId, int deviceNumber, int deviceType);
 
         Task<TransactionHistoryDto> FinishCharge(int merchatId, int deviceNumber, int deviceType);

@@ -20,7 +20,7 @@ namespace CylaLia.Social
             {
                 var navigation = ((RootPage)Application.Current.MainPage).HomePageViewModel.Navigation;
                 var overlay = new ScanOverlay();
-                var page = new ZXingScannerPage(overlay) { Title = "扫码充电" };
+                var page = new ZXingScannerPage(customOverlay: overlay) { Title = "扫码充电" };
 
                 overlay.FlashButtonClicked += (sender, e) => page.ToggleTorch();
                 overlay.InputButtonClicked += async (sender, e) =>

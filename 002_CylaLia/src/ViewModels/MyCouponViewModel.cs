@@ -14,7 +14,12 @@ namespace CylaLia.ViewModels
             Coupons = new ObservableCollection<Coupon>();
         }
 
-        public ObservableCollection<Coupon> Coupons { get; }
+        ObservableCollection<Coupon> coupons;
+        public ObservableCollection<Coupon> Coupons
+        {
+            get { return coupons; }
+            set { SetProperty(ref coupons, value); }
+        }
 
         bool showRedeemButton;
         public bool ShowRedeemButton
@@ -55,12 +60,28 @@ namespace CylaLia.ViewModels
         }
 
         /// <summary>
-        /// No coupon codes are issued, so no code can be redeemed; the box is cleared for another.
+        /// The signed-in user's coupons, as the backend holds them.
+        /// </summary>
+        public override async Task RefreshAsync()
+        {
+            var result = await App.CurrentApp.AuthenticationService.GetCoupons();
+            if (result != null)
+            {
+                Coupons = new ObservableCollection<Coupon>(result);
+            }
+        }
+
+        /// <summary>
+        /// A redeemed code joins the list and the box is cleared for another; a refusal is shown
+        /// by the service.
         /// </summary>
         async Task RedeemAsync()
         {
-            await App.DisplayAlert("兑换失败", $"优惠码 {CouponCode} 无效", "好的");
-            CouponCode = string.Empty;
+            if (await App.CurrentApp.AuthenticationService.RedeemCoupon(CouponCode) != null)
+            {
+                CouponCode = string.Empty;
+                await RefreshAsync();
+            }
         }
     }
 }
