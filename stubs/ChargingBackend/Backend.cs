@@ -1,6 +1,7 @@
 // Stand-in for the charging backend at App.BackendUrl: an HTTP server on loopback that sends SMS pins
 // (to its log), issues OAuth tokens, lists nearby merchants, switches their chargers on and off, keeps
-// each user's charging records and redeems coupon codes. Run it with `dotnet run -- http://127.0.0.1:5080` or call Backend.Start().
+// each user's charging records and redeems coupon codes. Run it with
+// `dotnet run -- http://127.0.0.1:5080` or call Backend.Start().
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
