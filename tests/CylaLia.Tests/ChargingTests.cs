@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using CylaLia.ViewModels;
@@ -36,8 +37,11 @@ namespace CylaLia.Tests
             Start();
             SignIn();
             Assert.Contains("(ZXingScannerPage)", Do("tap scan.png"));
-            Assert.Contains("(ChargingPage)", Do("scan 1234567801"));
-            Assert.Matches("label: 00:00:0[1-9]", Do("wait 2"));
+            var charging = Do("scan 1234567801");
+            Assert.Contains("(ChargingPage)", charging);
+            // Read twice, as the screen may take a while to settle.
+            Assert.True(ChargingTime(Do("wait 2")) > ChargingTime(charging));
+            EndCharge();
         }
 
         [Fact]
@@ -66,6 +70,7 @@ namespace CylaLia.Tests
             Assert.Contains("! 确定 is disabled", Do("tap 确定"));
             Do("type Pin 1234567801");
             Assert.Contains("(ChargingPage)", Do("tap 确定"));
+            EndCharge();
         }
 
         [Fact]
@@ -100,6 +105,18 @@ namespace CylaLia.Tests
         {
             Do("tap scan.png");
             Do("scan 1234567801");
+            return EndCharge();
+        }
+
+        static TimeSpan ChargingTime(string screen)
+        {
+            return TimeSpan.Parse(Regex.Match(screen, @"label: (\d\d:\d\d:\d\d)\n").Groups[1].Value);
+        }
+
+        // The next test starts the app again in this process, where a charge left running would
+        // keep its timer ticking and slow every screen's settling.
+        string EndCharge()
+        {
             return Do("tap 结束充电");
         }
     }
