@@ -41,7 +41,9 @@ namespace CylaLia.Tests
             Assert.Contains("(ChargingPage)", charging);
             // Read twice, as the screen may take a while to settle.
             Assert.True(ChargingTime(Do("wait 2")) > ChargingTime(charging));
-            EndCharge();
+            // The next test starts the app again in this process, where a charge left running
+            // would keep its timer ticking and slow every screen's settling.
+            Do("tap 结束充电");
         }
 
         [Fact]
@@ -70,7 +72,7 @@ namespace CylaLia.Tests
             Assert.Contains("! 确定 is disabled", Do("tap 确定"));
             Do("type Pin 1234567801");
             Assert.Contains("(ChargingPage)", Do("tap 确定"));
-            EndCharge();
+            Do("tap 结束充电"); // ended, as in ScanningAChargerStartsTheChargeTimer
         }
 
         [Fact]
@@ -105,19 +107,12 @@ namespace CylaLia.Tests
         {
             Do("tap scan.png");
             Do("scan 1234567801");
-            return EndCharge();
+            return Do("tap 结束充电");
         }
 
         static TimeSpan ChargingTime(string screen)
         {
             return TimeSpan.Parse(Regex.Match(screen, @"label: (\d\d:\d\d:\d\d)\n").Groups[1].Value);
-        }
-
-        // The next test starts the app again in this process, where a charge left running would
-        // keep its timer ticking and slow every screen's settling.
-        string EndCharge()
-        {
-            return Do("tap 结束充电");
         }
     }
 }
