@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
@@ -81,7 +82,8 @@ namespace CylaLia
             // charge has started, so awaiting it does not wait for the result.
             Device.BeginInvokeOnMainThread(async () =>
             {
-                if (code.Length != 10)
+                // Ten digits 0-9, which Convert.ToInt32 below takes.
+                if (code.Length != 10 || !code.All(c => c >= '0' && c <= '9'))
                 {
                     await app.MainPage.DisplayAlert("错误", "输入有误，请确认", "好的");
                     return;
@@ -125,6 +127,9 @@ namespace CylaLia
                     {
                         var resObj = await app.AuthenticationService.FinishCharge(viewModel.MerchantId,
                             viewModel.DeviceNumber, CurrentDeviceType);
+                        // Not finished: the charging page stays, so the charge can be finished again.
+                        if (resObj == null)
+                            return;
 
                         var chargeFinishPage = new ChargingFinishPage()
                         {

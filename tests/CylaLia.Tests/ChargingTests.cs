@@ -1,7 +1,10 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using CylaLia.ViewModels;
+using Solmevex.Maps;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace CylaLia.Tests
@@ -24,6 +27,16 @@ namespace CylaLia.Tests
             var home = Do("pan 31.2304 121.4737");
             Assert.Contains("人民广场充电站, 南京东路快充点", home);
             Assert.DoesNotContain("新天地充电站", home);
+            // The renderer reads each merchant pin's image whole.
+            MainThread.Send(() =>
+            {
+                foreach (var pin in Screen.Find<Map>().Pins.Skip(1)) // after the centre pin
+                {
+                    var image = new MemoryStream();
+                    pin.Image.Stream.CopyTo(image);
+                    Assert.NotEqual(0, image.Length);
+                }
+            });
 
             Assert.Contains("alert: 路线规划 | 距离：101米， 步行2分钟可以到达 | 好的", Do("tap pin 人民广场"));
             Assert.DoesNotContain("新天地充电站", Do("pan 31.2250 121.4700"));
@@ -39,8 +52,11 @@ namespace CylaLia.Tests
             Assert.Contains("(ZXingScannerPage)", Do("tap scan.png"));
             var charging = Do("scan 1234567801");
             Assert.Contains("(ChargingPage)", charging);
+            var onMainThread = true;
+            TopViewModel<ChargingViewModel>().PropertyChanged += (sender, e) => onMainThread &= MainThread.IsMainThread;
             // Read twice, as the screen may take a while to settle.
             Assert.True(ChargingTime(Do("wait 2")) > ChargingTime(charging));
+            Assert.True(onMainThread);
             // The next test starts the app again in this process, where a charge left running
             // would keep its timer ticking and slow every screen's settling.
             Do("tap 结束充电");
@@ -53,6 +69,8 @@ namespace CylaLia.Tests
             SignIn();
             Do("tap scan.png");
             Assert.Contains("alert: 错误 | 输入有误，请确认 | 好的", Do("scan 12345"));
+            Do("tap scan.png");
+            Assert.Contains("alert: 错误 | 输入有误，请确认 | 好的", Do("scan 12345678ab"));
             Do("tap scan.png");
             Assert.Contains("alert: 充电失败 | Not Found | 好的", Do("scan 9999999901"));
             Do("tap scan.png");
@@ -84,7 +102,16 @@ namespace CylaLia.Tests
             Assert.Contains("label: 您还没有充电记录", Do("tap 充电记录"));
             Do("back");
 
-            Charge();
+            // A finish the backend fails keeps the charge, to be finished again.
+            Do("tap scan.png");
+            Do("scan 1234567801");
+            var backendUrl = App.BackendUrl;
+            App.BackendUrl += "/down";
+            var failed = Do("tap 结束充电");
+            App.BackendUrl = backendUrl;
+            Assert.Contains("alert: 充电失败 | Not Found | 好的", failed);
+            Assert.Contains("(ChargingPage)", failed);
+            Assert.Contains("(ChargingFinishPage)", Do("tap 结束充电"));
             Do("tap 确认支付");
             var bill = Charge();
             Assert.Contains("(ChargingFinishPage)", bill);

@@ -77,6 +77,7 @@ namespace CylaLia.Tests
 
             Assert.Contains("button: 获取验证码\n", Do("type 手机号 " + Mobile));
             Assert.Matches(@"button: \d+s \(disabled\)", Do("tap 获取验证码"));
+            Assert.Matches(@"button: \d+s \(disabled\)", Do("type 手机号 13700137000"));
             Assert.NotEmpty(device.LastPin(Mobile));
             Assert.Contains("button: 下一步\n", Do("type 验证码 1234"));
             Assert.Contains("button: 确认绑定", Do("tap 下一步"));

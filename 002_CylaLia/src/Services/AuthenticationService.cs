@@ -77,6 +77,7 @@ namespace CylaLia.Services
             // In-memory state is cleared before the stored account is removed, so nothing reads
             // the old account while the removal is in progress.
             IsAuthenticated = false;
+            cachedToken = null;
             App.CurrentAccount = null;
             await DataService.RemoveAccount();
             // The sender is cast to the interface, so subscribers must register with
@@ -172,8 +173,7 @@ namespace CylaLia.Services
         }
 
         /// <summary>
-        /// Every failure here is swallowed and the response is never inspected, so the caller
-        /// cannot tell whether the code was sent.
+        /// A failure is shown to the user; the caller goes on either way.
         /// </summary>
         public async Task SendPinCode(string phoneNumber)
         {
@@ -191,10 +191,16 @@ namespace CylaLia.Services
                 var response = await this.client.PostAsync(url, new StringContent(json, Encoding.UTF8, "application/json"));
 
                 var responseString = await response.Content.ReadAsStringAsync();
-            }
-            catch (Exception)
-            {
 
+                if (!response.IsSuccessStatusCode)
+                    await App.DisplayAlert("发送失败", response.ReasonPhrase, "好的");
+            }
+            catch (Exception ex)
+            {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    Application.Current.MainPage.DisplayAlert("Error:", ex.Message, "OK");
+                });
             }
         }
 
@@ -213,7 +219,7 @@ namespace CylaLia.Services
 
                 // An AuthException from obtaining a token is caught separately so that the user is
                 // sent back to login rather than only shown the message.
-                var authedClient = await GetAuthenticatedClient();
+                using var authedClient = await GetAuthenticatedClient();
                 var url = $"{App.BackendUrl}/api/services/app/merchant/GetMerchants";
 
                 var response = await authedClient.PostAsync(url, new StringContent(json, Encoding.UTF8, "application/json"));
@@ -258,7 +264,7 @@ namespace CylaLia.Services
 
                 var json = JsonConvert.SerializeObject(requst);
 
-                var authedClient = await GetAuthenticatedClient();
+                using var authedClient = await GetAuthenticatedClient();
                 var url = $"{App.BackendUrl}/api/services/app/transactionHistory/GetTransactions";
 
                 var response = await authedClient.PostAsync(url, new StringContent(json, Encoding.UTF8, "application/json"));
@@ -292,7 +298,7 @@ namespace CylaLia.Services
         {
             try
             {
-                var authedClient = await GetAuthenticatedClient();
+                using var authedClient = await GetAuthenticatedClient();
                 var url = $"{App.BackendUrl}/api/services/app/coupon/GetCoupons";
 
                 var response = await authedClient.PostAsync(url, new StringContent("{}", Encoding.UTF8, "application/json"));
@@ -329,7 +335,7 @@ namespace CylaLia.Services
             {
                 var json = JsonConvert.SerializeObject(new { code = code });
 
-                var authedClient = await GetAuthenticatedClient();
+                using var authedClient = await GetAuthenticatedClient();
                 var url = $"{App.BackendUrl}/api/services/app/coupon/RedeemCoupon";
 
                 var response = await authedClient.PostAsync(url, new StringContent(json, Encoding.UTF8, "application/json"));
@@ -461,8 +467,8 @@ namespace CylaLia.Services
 
                     var response1 = await authedClient.PostAsync(url1, new StringContent(json1, Encoding.UTF8, "application/json"));
 
-                    // If switching the device off fails, no alert is shown here, and the method
-                    // falls through to return null.
+                    // If switching the device off or updating the record fails, the alert shows
+                    // the step's reason phrase and the method falls through to return null.
                     if (response1.IsSuccessStatusCode)
                     {
                         var updateRequest = new
@@ -478,11 +484,18 @@ namespace CylaLia.Services
                         if (response2.IsSuccessStatusCode)
                         {
                             var responseString2 = await response2.Content.ReadAsStringAsync();
+                            // The record is closed, so the stored history id is cleared; on any
+                            // failure it is kept for the next try.
+                            App.CurrentAccount.InProcessCharging = -1;
 
                             return JsonConvert.DeserializeObject<RootObject<TransactionHistoryDto>>(responseString2).result;
                         }
 
                         await App.DisplayAlert("充电失败", response2.ReasonPhrase, "好的");
+                    }
+                    else
+                    {
+                        await App.DisplayAlert("充电失败", response1.ReasonPhrase, "好的");
                     }
                 }
             }
@@ -501,13 +514,6 @@ namespace CylaLia.Services
                     Application.Current.MainPage.DisplayAlert("Error:", ex.Message, "OK");
                 });
             }
-            finally
-            {
-                // This runs on every path, including when switching the device off or updating the
-                // record fails. The stored history id is cleared either way, so a retry would send
-                // -1.
-                App.CurrentAccount.InProcessCharging = -1;
-            }
 
             return null;
         }
@@ -523,7 +529,7 @@ namespace CylaLia.Services
 
                 var json = JsonConvert.SerializeObject(requst);
 
-                var authedClient = await GetAuthenticatedClient();
+                using var authedClient = await GetAuthenticatedClient();
                 var url = $"{App.BackendUrl}/api/services/app/transactionHistory/GetTransactions";
 
                 var response = await authedClient.PostAsync(url, new StringContent(json, Encoding.UTF8, "application/json"));

@@ -39,7 +39,9 @@ namespace CylaLia.ViewModels
             {
                 await Task.Delay(1000);
                 timeSpan = timeSpan.Add(TimeSpan.FromSeconds(1));
-                ChargingTime = timeSpan.ToString("hh\\:mm\\:ss");
+                // The loop runs on the thread pool; the bound property changes on the main thread.
+                var time = timeSpan.ToString("hh\\:mm\\:ss");
+                Device.BeginInvokeOnMainThread(() => ChargingTime = time);
             }
         }
 

@@ -61,7 +61,7 @@ namespace CylaLia.ViewModels
                 }
                 catch (Exception ex)
                 {
-                    System.Diagnostics.Debug.WriteLine(ex.Message);
+                    await App.DisplayAlert("Error", ex.Message, "OK");
                 }
             },false);
         }

@@ -11,7 +11,7 @@ namespace CylaLia.Views
     public partial class ChangePhonePage : ChangePhonePageXaml
     {
         CancellationTokenSource countingDownTokenSource;
-        int countingDown = 60;
+        int countingDown;
 		public ChangePhonePage()
 		{
 			InitializeComponent();
@@ -28,7 +28,8 @@ namespace CylaLia.Views
 
         private async void OnPhoneTextChangedAsync(object sender, TextChangedEventArgs e)
         {
-            ViewModel.IsGetCodeButtonEnabled = RegexUtil.IsMobilePhone(e.NewTextValue);
+            // Not during a countdown, as on the login page.
+            ViewModel.IsGetCodeButtonEnabled = countingDown == 0 && RegexUtil.IsMobilePhone(e.NewTextValue);
         }
 
         private async void OnGetCodeClickedAsync(object sender, EventArgs e)

@@ -72,7 +72,7 @@ namespace CylaLia.Views
 
 			map.LocationService.Start();
 
-			map.StatusChanged += async (sender, args) =>
+			map.StatusChanged += (sender, args) =>
 			{
 				// While a route is shown, map moves do not reload merchants, which would remove
 				// the pins the route was planned to.
@@ -83,14 +83,13 @@ namespace CylaLia.Views
 				// movement cost no request.
 				if (MapCenterPin.Coordinate != map.Center)
 				{
-					Device.BeginInvokeOnMainThread(() =>
+					Device.BeginInvokeOnMainThread(async () =>
 					{
-						// Pin coordinates are changed on the main thread because this handler can
-						// run off it.
+						// Pins are changed on the main thread because this handler can run off it.
 						MapCenterPin.Coordinate = map.Center;
-					});
 
-					await RefreshMerchants(map.Center);
+						await RefreshMerchants(map.Center);
+					});
 				}
 			};
 		}
@@ -145,9 +144,9 @@ namespace CylaLia.Views
 
 			if(ViewModel.Merchants?.Count > 0)
 			{
-				Stream pinStream = typeof(HomePage).GetTypeInfo().Assembly.GetManifestResourceStream("CylaLia.Images.cylalia.png");
-
 				foreach(var m in ViewModel.Merchants){
+					// Each pin reads its own stream of the image.
+					Stream pinStream = typeof(HomePage).GetTypeInfo().Assembly.GetManifestResourceStream("CylaLia.Images.cylalia.png");
 					var merchantCoordinate = new Coordinate(m.latitude, m.longitude);
 					var pin = new Pin
 					{

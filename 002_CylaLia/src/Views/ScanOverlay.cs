@@ -113,10 +113,8 @@ namespace CylaLia.Views
 			var input = new Button{Image= (FileImageSource)"number.png",HorizontalOptions = LayoutOptions.Center,BackgroundColor =  Color.Transparent};
 			input.Clicked += (sender, e) =>
 			{
-				// Passes the flash button as sender, not the input button, so handlers cannot tell
-				// them apart by sender.
 				if (InputButtonClicked != null)
-					InputButtonClicked (flash, e);
+					InputButtonClicked (input, e);
 			};
 			toolbarLayout.Children.Add(input,0,0);
 
@@ -179,10 +177,8 @@ namespace CylaLia.Views
 			var scanOverlay = bindable as ScanOverlay;
 			if (null == scanOverlay?.flash)
 				return;
-			// Only a Command instance is applied; any other ICommand sets the button command to
-			// null.
 			scanOverlay.flash.Command =
-				newValue as Command;
+				newValue as ICommand;
 		}
 
 		public event FlashButtonClickedDelegate FlashButtonClicked;
