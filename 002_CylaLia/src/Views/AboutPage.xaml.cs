@@ -1,15 +1,13 @@
-using CylaLia.ViewModels;
-using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 namespace CylaLia.Views
 {
-    /// <summary>
-    /// Fixes the about screen's view model type; only subclasses can be constructed.
-    /// </summary>
-    public abstract class AboutPageXaml : ModelBoundContentPage<AboutViewModel>
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class AboutPage : AboutPageXaml
     {
-        protected AboutPageXaml()
+        public AboutPage()
         {
+            InitializeComponent();
         }
     }
 }
