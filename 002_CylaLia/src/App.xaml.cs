@@ -142,10 +142,10 @@ namespace CylaLia
                         };
                         // The previous main page is kept so its stack can still be cleared after
                         // it is replaced.
-                        var xPage = Application.Current.MainPage;
+                        var previousPage = Application.Current.MainPage;
                         Application.Current.MainPage = new MyNavigationPage(chargeFinishPage);
-                        if (xPage.Navigation != null)
-                            await xPage.Navigation.PopToRootAsync();
+                        if (previousPage.Navigation != null)
+                            await previousPage.Navigation.PopToRootAsync();
                     }
                 }
                 catch (Exception ex)

@@ -30,12 +30,10 @@ namespace CylaLia.Services
 
             // The bearer header is set on a fresh client each time, so the shared client used for
             // login and refresh never carries a token.
-            HttpClient authedClient = new HttpClient()
+            return new HttpClient()
             {
                 DefaultRequestHeaders = { Authorization = new AuthenticationHeaderValue("Bearer", token) }
             };
-
-            return authedClient;
         }
         public AuthenticationService()
         {
@@ -228,9 +226,7 @@ namespace CylaLia.Services
 
                 // If the response has no result, because of an error body or a non-success status,
                 // the resulting exception is caught below and the method returns null.
-                var items = JsonConvert.DeserializeObject<RootObject<Result<List<MerchantDto>>>>(responseString).result.items;
-
-                return items;
+                return JsonConvert.DeserializeObject<RootObject<Result<List<MerchantDto>>>>(responseString).result.items;
             }
             catch (AuthException)
             {
@@ -257,12 +253,12 @@ namespace CylaLia.Services
         {
             try
             {
-                var requst = new
+                var request = new
                 {
                     Mode = 0
                 };
 
-                var json = JsonConvert.SerializeObject(requst);
+                var json = JsonConvert.SerializeObject(request);
 
                 using var authedClient = await GetAuthenticatedClient();
                 var url = $"{App.BackendUrl}/api/services/app/transactionHistory/GetTransactions";
@@ -271,9 +267,7 @@ namespace CylaLia.Services
 
                 var responseString = await response.Content.ReadAsStringAsync();
 
-                var items = JsonConvert.DeserializeObject<RootObject<Result<List<TransactionHistoryDto>>>>(responseString).result.items;
-
-                return items;
+                return JsonConvert.DeserializeObject<RootObject<Result<List<TransactionHistoryDto>>>>(responseString).result.items;
             }
             catch (AuthException)
             {
@@ -368,7 +362,7 @@ namespace CylaLia.Services
             return null;
         }
 
-        public async Task<bool> StartCharge(int merchatId, int deviceNumber, int deviceType)
+        public async Task<bool> StartCharge(int merchantId, int deviceNumber, int deviceType)
         {
             try
             {
@@ -376,15 +370,15 @@ namespace CylaLia.Services
                 {
                     // Command 1 switches the device on. FinishCharge sends the same payload with
                     // Command 0 to switch it off.
-                    var startChargeDto2 = new
+                    var controlDeviceRequest = new
                     {
                         DeviceNumber = deviceNumber,
                         Mode = deviceType,
                         Command = 1,
-                        MerchantId = merchatId
+                        MerchantId = merchantId
                     };
 
-                    var json1 = JsonConvert.SerializeObject(startChargeDto2);
+                    var json1 = JsonConvert.SerializeObject(controlDeviceRequest);
                     var url1 = $"{App.BackendUrl}/api/services/app/device/ControlDevice";
 
                     var response1 = await authedClient.PostAsync(url1, new StringContent(json1, Encoding.UTF8, "application/json"));
@@ -397,17 +391,17 @@ namespace CylaLia.Services
                     {
                         // The record is created with mode 0 and a zero amount. FinishCharge later
                         // asks the backend to update it by id.
-                        var controlDeviceResp = new
+                        var createHistoryRequest = new
                         {
                             mobile = App.CurrentAccount.Phone,
-                            merchantId = merchatId,
+                            merchantId = merchantId,
                             deviceNumber = deviceNumber,
                             mode = 0,
                             transactionAmount = 0.00
                         };
 
                         //创建消费记录
-                        var json2 = JsonConvert.SerializeObject(controlDeviceResp);
+                        var json2 = JsonConvert.SerializeObject(createHistoryRequest);
                         var url2 = $"{App.BackendUrl}/api/services/app/transactionHistory/CreateOneTransactionHistroy";
 
                         var response2 = await authedClient.PostAsync(url2, new StringContent(json2, Encoding.UTF8, "application/json"));
@@ -448,21 +442,21 @@ namespace CylaLia.Services
             return false;
         }
 
-        public async Task<TransactionHistoryDto> FinishCharge(int merchatId, int deviceNumber, int deviceType)
+        public async Task<TransactionHistoryDto> FinishCharge(int merchantId, int deviceNumber, int deviceType)
         {
             try
             {
                 using (var authedClient = await GetAuthenticatedClient())
                 {
-                    var startChargeDto2 = new
+                    var controlDeviceRequest = new
                     {
                         DeviceNumber = deviceNumber,
                         Mode = deviceType,
                         Command = 0,
-                        MerchantId = merchatId
+                        MerchantId = merchantId
                     };
 
-                    var json1 = JsonConvert.SerializeObject(startChargeDto2);
+                    var json1 = JsonConvert.SerializeObject(controlDeviceRequest);
                     var url1 = $"{App.BackendUrl}/api/services/app/device/ControlDevice";
 
                     var response1 = await authedClient.PostAsync(url1, new StringContent(json1, Encoding.UTF8, "application/json"));
@@ -522,12 +516,12 @@ namespace CylaLia.Services
         {
             try
             {
-                var requst = new
+                var request = new
                 {
                     id = id
                 };
 
-                var json = JsonConvert.SerializeObject(requst);
+                var json = JsonConvert.SerializeObject(request);
 
                 using var authedClient = await GetAuthenticatedClient();
                 var url = $"{App.BackendUrl}/api/services/app/transactionHistory/GetTransactions";
@@ -538,9 +532,7 @@ namespace CylaLia.Services
 
                 // If the backend returns an empty list, the index throws. The general catch then
                 // shows an alert, and the method returns null.
-                var item = JsonConvert.DeserializeObject<RootObject<Result<List<TransactionHistoryDto>>>>(responseString).result.items[0];
-
-                return item;
+                return JsonConvert.DeserializeObject<RootObject<Result<List<TransactionHistoryDto>>>>(responseString).result.items[0];
             }
             catch (AuthException)
             {

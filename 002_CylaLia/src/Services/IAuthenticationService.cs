@@ -22,9 +22,9 @@ namespace CylaLia.Services
 
         Task<Coupon> RedeemCoupon(string code);
 
-        Task<bool> StartCharge(int merchatId, int deviceNumber, int deviceType);
+        Task<bool> StartCharge(int merchantId, int deviceNumber, int deviceType);
 
-        Task<TransactionHistoryDto> FinishCharge(int merchatId, int deviceNumber, int deviceType);
+        Task<TransactionHistoryDto> FinishCharge(int merchantId, int deviceNumber, int deviceType);
 
         Task UpdateAccount(Account account, bool sync);
     }

@@ -7,8 +7,8 @@ namespace CylaLia.Statics
     /// </summary>
     public static class Palette
     {
-        public static readonly Color _001 = Color.White;
-        public static readonly Color _019 = Color.White;
+        public static readonly Color ThemedPageBg = Color.White;
+        public static readonly Color FormRowBg = Color.White;
         public static readonly Color PageBg001 = Color.FromHex("#F5F5F5");
         public static readonly Color PageBg002 = Color.FromHex("#EFEFF4");
         public static readonly Color Text001 = Color.White;

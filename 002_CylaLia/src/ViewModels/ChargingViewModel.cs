@@ -15,7 +15,7 @@ namespace CylaLia.ViewModels
             timeSpan = TimeSpan.FromSeconds(0);
             Task.Run(StartChargingTimer);
         }
-        public string CurrentStaus { get; }
+        public string CurrentStatus { get; }
 
         public int ChargePercent { get; }
 

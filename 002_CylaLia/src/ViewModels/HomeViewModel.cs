@@ -174,7 +174,7 @@ namespace CylaLia.ViewModels
                 var pageContext = page.BindingContext as BaseViewModel;
                 if (pageContext != null)
                 {
-                    await pageContext?.RefreshAsync();
+                    await pageContext.RefreshAsync();
                 }
             }
         }

@@ -31,7 +31,7 @@ namespace CylaLia.Views
 			// below.
 			var homePage = new HomePage { Title = ""};
 			homePage.Icon = new FileImageSource { File = "user_profile.png" };
-			var mynavPage = new MyNavigationPage(homePage){ Icon = (FileImageSource)"user_profile.png"};
+			var mynavPage = new MyNavigationPage(homePage){ Icon = "user_profile.png"};
 			// Setting these to false disables the default navigation bar, allowing us to create our own
 			NavigationPage.SetHasBackButton(mynavPage, false);
 			NavigationPage.SetHasNavigationBar(mynavPage, false);

@@ -110,7 +110,7 @@ namespace CylaLia.Views
 			toolbarLayout.RowSpacing = 0;
 			inputText = new Label { HorizontalOptions = LayoutOptions.Center, TextColor = Color.White, Text ="输入编号" };
 
-			var input = new Button{Image= (FileImageSource)"number.png",HorizontalOptions = LayoutOptions.Center,BackgroundColor =  Color.Transparent};
+			var input = new Button{Image= "number.png",HorizontalOptions = LayoutOptions.Center,BackgroundColor =  Color.Transparent};
 			input.Clicked += (sender, e) =>
 			{
 				if (InputButtonClicked != null)
@@ -120,7 +120,7 @@ namespace CylaLia.Views
 
 			toolbarLayout.Children.Add(inputText,0,1);
 			var flashText = new Label { HorizontalOptions = LayoutOptions.Center, TextColor = Color.White, Text = "打开手电" };
-			flash = new Button{Image= (FileImageSource)"flashlight.png",HorizontalOptions = LayoutOptions.Center,BackgroundColor =  Color.Transparent};
+			flash = new Button{Image= "flashlight.png",HorizontalOptions = LayoutOptions.Center,BackgroundColor =  Color.Transparent};
 			flash.Clicked += (sender, e) =>
 			{
 				// State is kept in the label text, so both branches must use the exact same
@@ -128,12 +128,12 @@ namespace CylaLia.Views
 				if(flashText.Text == "打开手电")
 				{
 					flashText.Text = "关闭手电";
-					flash.Image = (FileImageSource)"flashlight_open.png";
+					flash.Image = "flashlight_open.png";
 				}
 				else
 				{
 					flashText.Text = "打开手电";
-					flash.Image = (FileImageSource)"flashlight.png";
+					flash.Image = "flashlight.png";
 				}
 				// Label and icon toggle before the event fires, so handlers see the new state.
 				if (FlashButtonClicked != null)

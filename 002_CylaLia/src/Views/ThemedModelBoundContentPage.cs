@@ -9,7 +9,7 @@ namespace CylaLia.Views
         public ThemedModelBoundContentPage()
         {
             // Runs before subclass constructors, so a subclass can still override this colour.
-            BackgroundColor = Palette._001;
+            BackgroundColor = Palette.ThemedPageBg;
         }
     }
 }

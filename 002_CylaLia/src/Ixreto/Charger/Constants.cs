@@ -1,8 +1,3 @@
-#region
-
-
-#endregion
-
 namespace Ixreto.Charger
 {
     /// <summary>
